@@ -1,0 +1,142 @@
+using QuaviNia.XTime.Enum;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+
+namespace QuaviNia.XTime.Personage.Person.Admin.Dtos
+{
+        /// <summary>
+        /// 创建DTO
+        /// </summary>
+    [Serializable]
+    public class PersonagesCreateDto
+    {
+		/// <summary>
+		/// PersonagesChannelId
+		/// </summary>
+		[DisplayName("PersonagesChannelId")]
+		public Guid ChannelId { get; set; }
+		/// <summary>
+		/// PersonagesCode
+		/// </summary>
+		[DisplayName("PersonagesCode")]
+		public string Code { get; set; } = default!;
+		/// <summary>
+		/// PersonagesTitle
+		/// </summary>
+		[DisplayName("PersonagesTitle")]
+		public string Title { get; set; } = default!;
+
+        /// <summary>
+        /// The nullable type allows a missing English title; the default! initializer leaves it
+        /// null anyway.
+        /// </summary>
+        public string? TitleEn { get; set; } = default!;
+
+        /// <summary>
+        /// Holds several job titles and has no initializer, so it is null when the request leaves
+        /// it out.
+        /// </summary>
+        public List<string> JobTitle { get; set; }
+		/// <summary>
+		/// PersonagesThumb
+		/// </summary>
+		[DisplayName("PersonagesThumb")]
+		public string? Thumb { get; set; }
+		/// <summary>
+		/// PersonagesImage
+		/// </summary>
+		[DisplayName("PersonagesImage")]
+		public string? Image { get; set; }
+		/// <summary>
+		/// PersonagesPhone
+		/// </summary>
+		[DisplayName("PersonagesPhone")]
+		public string? Phone { get; set; }
+		/// <summary>
+		/// PersonagesProvinceId
+		/// </summary>
+		[DisplayName("PersonagesProvinceId")]
+		public int ProvinceId { get; set; }
+        /// <summary>
+        /// PersonagesCityId
+        /// </summary>
+        [DisplayName("PersonagesCityId")]
+		public int CityId { get; set; }
+        /// <summary>
+        /// PersonagesCountyId
+        /// </summary>
+        [DisplayName("PersonagesCountyId")]
+		public int CountyId { get; set; }
+        /// <summary>
+        /// PersonagesSynopsis
+        /// </summary>
+        [DisplayName("PersonagesSynopsis")]
+		public string? Synopsis { get; set; }
+		/// <summary>
+		/// PersonagesIsTop
+		/// </summary>
+		[DisplayName("PersonagesIsTop")]
+		public bool IsTop { get; set; }
+		/// <summary>
+		/// PersonagesIsHot
+		/// </summary>
+		[DisplayName("PersonagesIsHot")]
+		public bool IsHot { get; set; }
+        /// <summary>
+        /// PersonagesVirtualViewCount
+        /// </summary>
+        [DisplayName("PersonagesVirtualViewCount")]
+		public int VirtualViewCount { get; set; }
+        /// <summary>
+        /// PersonagesVirtualFavoriteCount
+        /// </summary>
+        [DisplayName("PersonagesVirtualFavoriteCount")]
+		public int VirtualFavoriteCount { get; set; }
+        /// <summary>
+        /// PersonagesVirtualShareCount
+        /// </summary>
+        [DisplayName("PersonagesVirtualShareCount")]
+		public int VirtualShareCount { get; set; }
+		/// <summary>
+		/// PersonagesSEOTitle
+		/// </summary>
+		[DisplayName("PersonagesSEOTitle")]
+		public string? SEOTitle { get; set; }
+		/// <summary>
+		/// PersonagesSEOKeywords
+		/// </summary>
+		[DisplayName("PersonagesSEOKeywords")]
+		public string? SEOKeywords { get; set; }
+		/// <summary>
+		/// PersonagesSEODescription
+		/// </summary>
+		[DisplayName("PersonagesSEODescription")]
+		public string? SEODescription { get; set; }
+		/// <summary>
+		/// PersonagesSort
+		/// </summary>
+		[DisplayName("PersonagesSort")]
+		public int Sort { get; set; }
+		/// <summary>
+		/// PersonagesStatus
+		/// </summary>
+		[DisplayName("PersonagesStatus")]
+		public Status Status { get; set; }
+        /// <summary>
+        /// Description does not live on the main record; it belongs to the separate description
+        /// DTOs, which are keyed by person.
+        /// </summary>
+        public string Description { get; set; }
+        /// <summary>
+        /// Category links for this person; repeating an id would break the one-row-per-pair rule of
+        /// the category key.
+        /// </summary>
+        public List<Guid> CategoryIds { get; set; }
+        /// <summary>
+        /// Speciality links for this person; repeats would break the one-row-per-pair rule of the
+        /// speciality key.
+        /// </summary>
+        public List<Guid> SpecialityIds { get; set; }
+    }
+}

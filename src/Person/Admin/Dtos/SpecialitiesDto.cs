@@ -1,0 +1,33 @@
+using System;
+using Volo.Abp.Application.Dtos;
+using QuaviNia.XTime.Enum;
+
+namespace QuaviNia.XTime.Personage.Person.Admin.Dtos;
+
+/// <summary>
+/// Single speciality detail returned by ISpecialitiesAdminAppService.GetAsync. It carries only the
+/// Guid id, with no audit fields.
+/// </summary>
+[Serializable]
+public class SpecialitiesDto : EntityDto<Guid>
+{
+
+    public Guid SiteId { get; set; }
+
+    public Guid ChannelId { get; set; }
+
+    public string Code { get; set; }
+
+    public string Title { get; set; }
+
+    public string Synopsis { get; set; }
+
+    public string ICO { get; set; }
+
+    public string Thumb { get; set; }
+
+    public int Sort { get; set; }
+
+    public Status Status { get; set; }
+
+}
