@@ -1,8 +1,8 @@
+using Volo.Abp.Application;
 using Volo.Abp.Application.Services;
 using Volo.Abp.Authorization;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
-using Volo.Abp.VirtualFileSystem;
 using QuaviNia.XTime.CMS;
 using QuaviNia.XTime.Site;
 

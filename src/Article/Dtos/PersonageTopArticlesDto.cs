@@ -1,7 +1,5 @@
 using Volo.Abp.Application.Dtos;
 using System;
-using QuaviNia.XTime.Site.Dtos;
-using QuaviNia.XTime.CMS.Dtos;
 using QuaviNia.XTime.CMS;
 
 namespace QuaviNia.XTime.Personage.Article.Dtos;
