@@ -4,7 +4,6 @@ using System.Linq;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Localization;
 using QuaviNia.XTime.CMS;
-using QuaviNia.XTime.Personage;
 using QuaviNia.XTime.Personage.Permissions;
 using QuaviNia.XTime.Site;
 using Volo.Abp;
