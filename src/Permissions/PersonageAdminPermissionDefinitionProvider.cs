@@ -15,16 +15,16 @@ public class PersonageAdminPermissionDefinitionProvider : PermissionDefinitionPr
         // Uses the same display key as PersonagePermissionDefinitionProvider, but a different
         // group name, so both groups can coexist.
         var personageGroup = context.AddGroup(PersonageAdminPermissions.GroupName, L("Permission:Personage"));
-        var Specialities = personageGroup.AddPermission(PersonageAdminPermissions.Specialities.Default, L("Permission:Specialities"));
-        Specialities.AddChild(PersonageAdminPermissions.Specialities.Create, L("Permission:Create"));
-        Specialities.AddChild(PersonageAdminPermissions.Specialities.Update, L("Permission:Update"));
-        Specialities.AddChild(PersonageAdminPermissions.Specialities.Delete, L("Permission:Delete"));
+        var specialities = personageGroup.AddPermission(PersonageAdminPermissions.Specialities.Default, L("Permission:Specialities"));
+        specialities.AddChild(PersonageAdminPermissions.Specialities.Create, L("Permission:Create"));
+        specialities.AddChild(PersonageAdminPermissions.Specialities.Update, L("Permission:Update"));
+        specialities.AddChild(PersonageAdminPermissions.Specialities.Delete, L("Permission:Delete"));
 
 
-        var Personages = personageGroup.AddPermission(PersonageAdminPermissions.Personages.Default, L("Permission:Personages"));
-        Personages.AddChild(PersonageAdminPermissions.Personages.Create, L("Permission:Create"));
-        Personages.AddChild(PersonageAdminPermissions.Personages.Update, L("Permission:Update"));
-        Personages.AddChild(PersonageAdminPermissions.Personages.Delete, L("Permission:Delete"));
+        var personages = personageGroup.AddPermission(PersonageAdminPermissions.Personages.Default, L("Permission:Personages"));
+        personages.AddChild(PersonageAdminPermissions.Personages.Create, L("Permission:Create"));
+        personages.AddChild(PersonageAdminPermissions.Personages.Update, L("Permission:Update"));
+        personages.AddChild(PersonageAdminPermissions.Personages.Delete, L("Permission:Delete"));
 
 
 

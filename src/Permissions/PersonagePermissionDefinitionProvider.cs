@@ -15,50 +15,50 @@ public class PersonagePermissionDefinitionProvider : PermissionDefinitionProvide
         // This group name differs from the admin provider's "Personage.Admin", so the two groups
         // do not collide.
         var personageGroup = context.AddGroup(PersonagePermissions.GroupName, L("Permission:Personage"));
-        var Specialities = personageGroup.AddPermission(PersonagePermissions.Specialities.Default, L("Permission:Specialities"));
-        Specialities.AddChild(PersonagePermissions.Specialities.Create, L("Permission:Create"));
-        Specialities.AddChild(PersonagePermissions.Specialities.Update, L("Permission:Update"));
-        Specialities.AddChild(PersonagePermissions.Specialities.Delete, L("Permission:Delete"));
+        var specialities = personageGroup.AddPermission(PersonagePermissions.Specialities.Default, L("Permission:Specialities"));
+        specialities.AddChild(PersonagePermissions.Specialities.Create, L("Permission:Create"));
+        specialities.AddChild(PersonagePermissions.Specialities.Update, L("Permission:Update"));
+        specialities.AddChild(PersonagePermissions.Specialities.Delete, L("Permission:Delete"));
 
 
-        var Personages = personageGroup.AddPermission(PersonagePermissions.Personages.Default, L("Permission:Personages"));
-        Personages.AddChild(PersonagePermissions.Personages.Create, L("Permission:Create"));
-        Personages.AddChild(PersonagePermissions.Personages.Update, L("Permission:Update"));
-        Personages.AddChild(PersonagePermissions.Personages.Delete, L("Permission:Delete"));
+        var personages = personageGroup.AddPermission(PersonagePermissions.Personages.Default, L("Permission:Personages"));
+        personages.AddChild(PersonagePermissions.Personages.Create, L("Permission:Create"));
+        personages.AddChild(PersonagePermissions.Personages.Update, L("Permission:Update"));
+        personages.AddChild(PersonagePermissions.Personages.Delete, L("Permission:Delete"));
 
 
         // PersonageInfos, PersonageSpecialities and PersonageCategories are defined only in this
         // provider and have no admin counterparts.
-        var PersonageInfos = personageGroup.AddPermission(PersonagePermissions.PersonageInfos.Default, L("Permission:PersonageInfos"));
-        PersonageInfos.AddChild(PersonagePermissions.PersonageInfos.Create, L("Permission:Create"));
-        PersonageInfos.AddChild(PersonagePermissions.PersonageInfos.Update, L("Permission:Update"));
-        PersonageInfos.AddChild(PersonagePermissions.PersonageInfos.Delete, L("Permission:Delete"));
+        var personageInfos = personageGroup.AddPermission(PersonagePermissions.PersonageInfos.Default, L("Permission:PersonageInfos"));
+        personageInfos.AddChild(PersonagePermissions.PersonageInfos.Create, L("Permission:Create"));
+        personageInfos.AddChild(PersonagePermissions.PersonageInfos.Update, L("Permission:Update"));
+        personageInfos.AddChild(PersonagePermissions.PersonageInfos.Delete, L("Permission:Delete"));
 
 
-        var PersonageSpecialities = personageGroup.AddPermission(PersonagePermissions.PersonageSpecialities.Default, L("Permission:PersonageSpecialities"));
-        PersonageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Create, L("Permission:Create"));
-        PersonageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Update, L("Permission:Update"));
-        PersonageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Delete, L("Permission:Delete"));
+        var personageSpecialities = personageGroup.AddPermission(PersonagePermissions.PersonageSpecialities.Default, L("Permission:PersonageSpecialities"));
+        personageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Create, L("Permission:Create"));
+        personageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Update, L("Permission:Update"));
+        personageSpecialities.AddChild(PersonagePermissions.PersonageSpecialities.Delete, L("Permission:Delete"));
 
 
-        var PersonageCategories = personageGroup.AddPermission(PersonagePermissions.PersonageCategories.Default, L("Permission:PersonageCategories"));
-        PersonageCategories.AddChild(PersonagePermissions.PersonageCategories.Create, L("Permission:Create"));
-        PersonageCategories.AddChild(PersonagePermissions.PersonageCategories.Update, L("Permission:Update"));
-        PersonageCategories.AddChild(PersonagePermissions.PersonageCategories.Delete, L("Permission:Delete"));
+        var personageCategories = personageGroup.AddPermission(PersonagePermissions.PersonageCategories.Default, L("Permission:PersonageCategories"));
+        personageCategories.AddChild(PersonagePermissions.PersonageCategories.Create, L("Permission:Create"));
+        personageCategories.AddChild(PersonagePermissions.PersonageCategories.Update, L("Permission:Update"));
+        personageCategories.AddChild(PersonagePermissions.PersonageCategories.Delete, L("Permission:Delete"));
 
 
-        var Articles = personageGroup.AddPermission(PersonagePermissions.Articles.Default, L("Permission:Articles"));
-        Articles.AddChild(PersonagePermissions.Articles.Create, L("Permission:Create"));
-        Articles.AddChild(PersonagePermissions.Articles.Update, L("Permission:Update"));
-        Articles.AddChild(PersonagePermissions.Articles.Delete, L("Permission:Delete"));
+        var articles = personageGroup.AddPermission(PersonagePermissions.Articles.Default, L("Permission:Articles"));
+        articles.AddChild(PersonagePermissions.Articles.Create, L("Permission:Create"));
+        articles.AddChild(PersonagePermissions.Articles.Update, L("Permission:Update"));
+        articles.AddChild(PersonagePermissions.Articles.Delete, L("Permission:Delete"));
 
 
         // Adding an area here requires a matching nested class in PersonagePermissions, and a
         // localization key named "Permission:" plus the area name.
-        var PersonageTopDetails = personageGroup.AddPermission(PersonagePermissions.PersonageTopDetails.Default, L("Permission:PersonageTopDetails"));
-        PersonageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Create, L("Permission:Create"));
-        PersonageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Update, L("Permission:Update"));
-        PersonageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Delete, L("Permission:Delete"));
+        var personageTopDetails = personageGroup.AddPermission(PersonagePermissions.PersonageTopDetails.Default, L("Permission:PersonageTopDetails"));
+        personageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Create, L("Permission:Create"));
+        personageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Update, L("Permission:Update"));
+        personageTopDetails.AddChild(PersonagePermissions.PersonageTopDetails.Delete, L("Permission:Delete"));
 
 
 
